@@ -1,0 +1,6 @@
+namespace VelreTro.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelreTro.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+}

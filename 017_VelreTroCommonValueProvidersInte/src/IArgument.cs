@@ -1,0 +1,7 @@
+namespace VelreTro.Common
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

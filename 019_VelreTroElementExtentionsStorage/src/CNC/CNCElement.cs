@@ -1,0 +1,6 @@
+namespace VelreTro.ElementExtentions.StorageClasses.CNC
+{
+    public class CNCElement
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace VelreTro.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Shared
+    }
+}
