@@ -1,8 +1,5 @@
-using VelreTro.CncWood.Model.FileName;
-using VelreTro.CncWood.Service.FileName.Providers;
 using VelreTro.CncUtils.Model.FileNamimg.Providers;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
 
 namespace VelreTro.CncWood.Service.CncDataFormat
 {

@@ -1,9 +1,5 @@
 using VelreTro.CncUtils;
-using VelreTro.CncUtils.Controller;
-using VelreTro.CncUtils.UI;
-using VelreTro.CncWood.Exporting;
 using VelreTro.CncWood.ExporterConfiguration;
-using VelreTro.CncWood.Repository;
 using VelreTro.CompoundStructureExtensions.Classes;
 using VelreTro.Revit.FramingExtensions4D.Classes.Selection;
 using Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes;

@@ -4,10 +4,8 @@ using VelreTro.ElementExtentions;
 using VelreTro.GeometryAnalyzer.GeometryParsers.BrickParsers;
 using VelreTro.Common.ValueProviders.Interfaces;
 using BTLxXml;
-using VelreTro.Common.CollectionExtentions;
 using VelreTro.CncWood.Service.TimberManager;
 using VelreTro.CncUtils.Service.CncDataFormat.Btlx;
-using VelreTro.CncUtils.Service.CncDataFormat.CutUtilities;
 using Autodesk.Revit.DB;
 
 namespace VelreTro.CncWood.Service.CncDataFormat.Implementations.Btlx

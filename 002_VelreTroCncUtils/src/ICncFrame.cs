@@ -1,0 +1,6 @@
+namespace VelreTro.CncUtils
+{
+    public interface ICncFrame
+    {
+    }
+}

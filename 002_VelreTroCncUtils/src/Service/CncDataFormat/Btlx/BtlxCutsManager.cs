@@ -1,0 +1,6 @@
+namespace VelreTro.CncUtils.Service.CncDataFormat.Btlx
+{
+    public class BtlxCutsManager
+    {
+    }
+}

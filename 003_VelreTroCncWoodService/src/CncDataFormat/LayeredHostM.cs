@@ -1,0 +1,6 @@
+namespace VelreTro.CncWood.Service.CncDataFormat
+{
+    public class LayeredHostM
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelreTro.CompoundStructureExtensions.Classes
+{
+    public class CompoundStructureLayerInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelreTro.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelreTro.Revit.FramingExtensions4D.Classes.Selection
+{
+    public class WallAndFrames
+    {
+    }
+}

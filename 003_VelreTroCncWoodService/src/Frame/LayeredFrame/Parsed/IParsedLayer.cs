@@ -1,0 +1,6 @@
+namespace VelreTro.CncWood.Service.Frame.LayeredFrame.Parsed
+{
+    public interface IParsedLayer
+    {
+    }
+}
