@@ -1,5 +1,4 @@
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Architecture;
 using VelreTro.ElementUtils;
 using VelreTro.Utilities.Extensions;
 
