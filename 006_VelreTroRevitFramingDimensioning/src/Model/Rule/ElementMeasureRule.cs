@@ -1,0 +1,12 @@
+using Autodesk.Revit.DB;
+
+namespace VelreTro.Revit.FramingDimensioning.BusinessLogic.Model.Rule
+{
+    /// <summary>
+    /// How an element is measured.
+    /// </summary>
+    public class ElementMeasureRule
+    {
+        public DimensionType DimensionType { get; set; }
+    }
+}
