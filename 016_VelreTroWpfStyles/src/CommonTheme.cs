@@ -1,0 +1,5 @@
+namespace VelreTro.Wpf.Styles;
+
+public class CommonTheme : IThemeResources
+{
+}

@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace VelreTro.Wpf.Styles.CustomTemplates.IconButtons;
+
+public class IconButtonTransparent : Button
+{
+}

@@ -1,0 +1,5 @@
+namespace VelreTro.Wpf.Common;
+
+public class Preload
+{
+}

@@ -1,0 +1,5 @@
+namespace VelreTro.Wpf.Controls;
+
+public class Preload
+{
+}

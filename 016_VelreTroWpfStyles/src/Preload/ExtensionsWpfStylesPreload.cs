@@ -1,0 +1,5 @@
+namespace VelreTro.Wpf.Extensions;
+
+public class WpfStylesPreload
+{
+}

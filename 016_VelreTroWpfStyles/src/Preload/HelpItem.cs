@@ -1,0 +1,5 @@
+namespace VelreTro.HelpWindow.ToolTipModlessWindow;
+
+public class HelpItem
+{
+}

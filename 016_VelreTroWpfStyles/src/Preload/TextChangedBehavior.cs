@@ -1,0 +1,5 @@
+namespace VelreTro.TreeListViewControl.TreeListViewCustom;
+
+public class TextChangedBehavior
+{
+}

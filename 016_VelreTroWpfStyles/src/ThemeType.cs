@@ -1,0 +1,7 @@
+namespace VelreTro.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}
