@@ -30,13 +30,11 @@ namespace Autodesk.Revit.DB
         private string _value;
 
         /// <summary>Makes the parameter and attaches it to its element.</summary>
-        public Parameter(Element element, BuiltInParameter id, StorageType storageType)
+        public Parameter(Element element, BuiltInParameter id)
         {
-            StorageType = storageType;
             element.Parameters[id] = this;
         }
 
-        public StorageType StorageType { get; }
         public string AsString() => _value;
         public bool Set(string value) { _value = value; return true; }
     }
@@ -120,7 +118,7 @@ namespace Autodesk.Revit.DB
     {
         public ProjectInfo(Document document) : base(document)
         {
-            new Parameter(this, BuiltInParameter.PROJECT_NUMBER, StorageType.String);
+            new Parameter(this, BuiltInParameter.PROJECT_NUMBER);
         }
     }
 
@@ -153,7 +151,7 @@ namespace Autodesk.Revit.DB
         public View View { get; }
         public Line Curve { get; }
         public ReferenceArray References { get; }
-        public DimensionType DimensionType { get; set; }
+        public DimensionType DimensionType { get; }
 
         /// <summary>The distance between the first and last reference along the dimension line.</summary>
         public double? Value => References.Size < 2 ? (double?)null
@@ -195,14 +193,12 @@ namespace Autodesk.Revit.DB
         public XYZ GlobalPoint { get; }
     }
 
-    public class ReferenceArray : IEnumerable<Reference>
+    public class ReferenceArray
     {
         private readonly List<Reference> _items = new List<Reference>();
         public int Size => _items.Count;
         public void Append(Reference reference) => _items.Add(reference);
         public Reference get_Item(int index) => _items[index];
-        public IEnumerator<Reference> GetEnumerator() => _items.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 }
 
