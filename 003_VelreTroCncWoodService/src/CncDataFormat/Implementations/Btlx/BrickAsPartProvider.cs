@@ -51,12 +51,13 @@ namespace VelreTro.CncWood.Service.CncDataFormat.Implementations.Btlx
                 return partType;
 
             }
-            catch (Exception)
+            catch (Exception exception)
             {
+                System.Diagnostics.Trace.TraceError(exception.ToString());
             }
 
-            // Any exception from building or recording ends here, so callers get null rather than
-            // an exception and must check for it.
+            // Any exception from building or recording ends here, traced with its cause, so callers
+            // get null rather than an exception and must check for it.
             return null;
         }
 
