@@ -14,7 +14,6 @@ public static class Preloader
 		new VelreTro.Wpf.Styles.WpfStylesPreload();
 		new VelreTro.Wpf.Controls.Preload();
 		new VelreTro.Wpf.Common.Preload();
-		// Ac is left as named.
 		new Ac.WpfControls.IntegerUpDown();
 		new VelreTro.TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
 		new VelreTro.HelpWindow.ToolTipModlessWindow.HelpItem();
