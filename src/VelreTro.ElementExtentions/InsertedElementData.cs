@@ -42,7 +42,7 @@ namespace VelreTro.ElementExtentions.StorageClasses
             {
                 if (item.InsertedElement.UniqueId == Inserted.UniqueId)
                 {
-                    _ = Items.Remove(item);
+                    Items.Remove(item);
                     // Returning straight after Remove stops the foreach from advancing over a
                     // changed list, which would throw; only the first matching pair is removed.
                     return;

@@ -17,6 +17,6 @@ namespace VelreTro.CncUtils.Model.FileNamimg.Providers
         /// itself, so every element in a model yields the same name. A null element, document or
         /// value gives an empty string.
         /// </summary>
-        public override string Provide(Element item) => ValueProvider.Provide(item?.Document?.ProjectInformation)?.ToString() ?? "";
+        public override string Provide(Element item) => ValueProvider.Provide(item?.Document?.ProjectInformation) ?? "";
     }
 }

@@ -25,7 +25,6 @@ namespace VelreTro.Revit.Extentions.Common.Controls.RoomData.HellperClasses
                         {
                             if (layr is CompoundStructureLayer oLayer)
                             {
-                                ElementIdWrapper.Create(id);
                                 var material1 = CollectorUtils.GetElement(oWall.Document,
                                     oLayer.MaterialId.IntOrLong());
                                 if (material1 is Autodesk.Revit.DB.Material oSingleMaterial)
@@ -70,7 +69,6 @@ namespace VelreTro.Revit.Extentions.Common.Controls.RoomData.HellperClasses
                         {
                             if (layr is CompoundStructureLayer oLayer)
                             {
-                                ElementIdWrapper.Create(id);
                                 var material1 = CollectorUtils.GetElement(oWall.Document,
                                     oLayer.MaterialId.IntOrLong());
                                 if (material1 is Autodesk.Revit.DB.Material oSingleMaterial)
