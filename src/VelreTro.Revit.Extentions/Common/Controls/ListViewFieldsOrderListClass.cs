@@ -26,9 +26,9 @@ namespace VelreTro.Revit.Extentions.Common.Controls
         /// Orders rows by default position only, so sorting restores the default order. Rows with
         /// equal defaultIndex compare as 0, and List.Sort may swap them. A null row throws.
         /// </summary>
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass row1, ListViewFieldsOrderListClass row2)
         {
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return row1.defaultIndex.CompareTo(row2.defaultIndex);
         }
     }
 }
